@@ -1,0 +1,10 @@
+namespace SampleClasses
+{
+    public class Sales
+    {
+    }
+
+    class Costs
+    {
+    }
+}
